@@ -1,0 +1,4 @@
+// Stand-in for the Unity engine, which is not rebuilt.
+namespace UnityEngine
+{
+}
